@@ -25,7 +25,7 @@ namespace DrataNo.Tests
         [Fact]
         public void NameWithoutUnderscoreThrows()
         {
-            string file = Path.Combine(Directory.CreateTempSubdirectory().FullName, "Eger.dat");
+            string file = Path.Combine(Path.GetTempPath(), "Eger.dat");
             Assert.Throws<ArgumentOutOfRangeException>(() => new Telepules(file));
         }
     }
