@@ -21,7 +21,6 @@ namespace DrataNo
         {
             Teljes = filename;
             StringBuilder tmp = new StringBuilder(Teljes);
-            tmp.Replace("\\", "\\\\");
             tmp.Replace(Environment.NewLine, "");
             Konyvtar = Path.GetDirectoryName(tmp.ToString());
             string t = Path.GetFileName(Teljes);

@@ -9,7 +9,7 @@ namespace DrataNo.Tests
         [Fact]
         public void FindsFinalFilesOfItsOwnSettlement()
         {
-            string dir = Directory.CreateTempSubdirectory().FullName;
+            string dir = Directory.CreateTempSubdirectory("sh\\are").FullName;
             string[] names = { "Eger_2024.dat", "Eger_jogerős_bt.dat", "Eger_jogerős_zk.dat", "Pécs_jogerős_kt.dat" };
             foreach (string n in names) File.WriteAllText(Path.Combine(dir, n), "");
 
